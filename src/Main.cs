@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -393,9 +394,10 @@ namespace XRSaveEditor
                 else if (flip == DialogResult.Cancel) return;
 
 
-                // After a swap this faction may not be in the loaded list, so null is checked.
+                // After a swap this faction may not be in the loaded list, or may have no relation
+                // towards the other one, so both are checked.
                 XRebirthFaction faction = save.Factions.Find(f => f.ID == factA);
-                if (faction == null)
+                if (faction == null || !faction.Relations.ContainsKey(factB))
                 {
                     MessageBox.Show("出现了一个奇怪的错误！什么情况?");
                     return;
@@ -404,9 +406,9 @@ namespace XRSaveEditor
                 string input = Microsoft.VisualBasic.Interaction.InputBox("输入新值的关系", "关系", faction.Relations[factB].ToString());
 
                 float num = 0;
-                // The parse only validates the input, using the current culture. The raw input
-                // string is what gets stored.
-                if (!float.TryParse(input, out num))
+                // The parse only validates the input, with the invariant culture that the save's
+                // numbers are written in. The raw input string is what gets stored.
+                if (!float.TryParse(input, NumberStyles.Float, CultureInfo.InvariantCulture, out num))
                 {
                     MessageBox.Show("无效的输入值！");
                     return;
@@ -421,7 +423,7 @@ namespace XRSaveEditor
                 string input = Microsoft.VisualBasic.Interaction.InputBox("输入新值的关系", "关系", "0");
 
                 float num = 0;
-                if (!float.TryParse(input, out num))
+                if (!float.TryParse(input, NumberStyles.Float, CultureInfo.InvariantCulture, out num))
                 {
                     MessageBox.Show("无效的输入值！");
                     return;

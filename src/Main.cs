@@ -361,7 +361,7 @@ namespace XRSaveEditor
             foreach (KeyValuePair<string, string> relation in faction.Relations)
             {
                 ListViewItem item = new ListViewItem(relation.Key);
-                item.SubItems.Add(relation.Value.ToString());
+                item.SubItems.Add(relation.Value);
                 item.Tag = relation;
 
                 lvFactionRelations.Items.Add(item);
@@ -403,7 +403,7 @@ namespace XRSaveEditor
                     return;
                 }
 
-                string input = Microsoft.VisualBasic.Interaction.InputBox("输入新值的关系", "关系", faction.Relations[factB].ToString());
+                string input = Microsoft.VisualBasic.Interaction.InputBox("输入新值的关系", "关系", faction.Relations[factB]);
 
                 float num = 0;
                 // The parse only validates the input, with the invariant culture that the save's

@@ -48,8 +48,8 @@ namespace XRSaveEditor
             this.label6 = new System.Windows.Forms.Label();
             this.txtGameBuild = new System.Windows.Forms.TextBox();
             this.txtGameVersion = new System.Windows.Forms.TextBox();
-            this.lblSaveBuild = new System.Windows.Forms.Label();
-            this.lblSaveVersion = new System.Windows.Forms.Label();
+            this.lblGameBuild = new System.Windows.Forms.Label();
+            this.lblGameVersion = new System.Windows.Forms.Label();
             this.gbSave = new System.Windows.Forms.GroupBox();
             this.txtSaveDate = new System.Windows.Forms.DateTimePicker();
             this.txtSaveName = new System.Windows.Forms.TextBox();
@@ -279,8 +279,8 @@ namespace XRSaveEditor
             this.gbGame.Controls.Add(this.label6);
             this.gbGame.Controls.Add(this.txtGameBuild);
             this.gbGame.Controls.Add(this.txtGameVersion);
-            this.gbGame.Controls.Add(this.lblSaveBuild);
-            this.gbGame.Controls.Add(this.lblSaveVersion);
+            this.gbGame.Controls.Add(this.lblGameBuild);
+            this.gbGame.Controls.Add(this.lblGameVersion);
             this.gbGame.Location = new System.Drawing.Point(6, 213);
             this.gbGame.Margin = new System.Windows.Forms.Padding(2);
             this.gbGame.Name = "gbGame";
@@ -349,26 +349,26 @@ namespace XRSaveEditor
             this.txtGameVersion.Size = new System.Drawing.Size(151, 23);
             this.txtGameVersion.TabIndex = 7;
             // 
-            // lblSaveBuild
+            // lblGameBuild
             // 
-            this.lblSaveBuild.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSaveBuild.AutoSize = true;
-            this.lblSaveBuild.Location = new System.Drawing.Point(356, 18);
-            this.lblSaveBuild.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblSaveBuild.Name = "lblSaveBuild";
-            this.lblSaveBuild.Size = new System.Drawing.Size(32, 17);
-            this.lblSaveBuild.TabIndex = 8;
-            this.lblSaveBuild.Text = "创建";
+            this.lblGameBuild.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblGameBuild.AutoSize = true;
+            this.lblGameBuild.Location = new System.Drawing.Point(356, 18);
+            this.lblGameBuild.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblGameBuild.Name = "lblGameBuild";
+            this.lblGameBuild.Size = new System.Drawing.Size(32, 17);
+            this.lblGameBuild.TabIndex = 8;
+            this.lblGameBuild.Text = "创建";
             // 
-            // lblSaveVersion
+            // lblGameVersion
             // 
-            this.lblSaveVersion.AutoSize = true;
-            this.lblSaveVersion.Location = new System.Drawing.Point(10, 18);
-            this.lblSaveVersion.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblSaveVersion.Name = "lblSaveVersion";
-            this.lblSaveVersion.Size = new System.Drawing.Size(32, 17);
-            this.lblSaveVersion.TabIndex = 6;
-            this.lblSaveVersion.Text = "版本";
+            this.lblGameVersion.AutoSize = true;
+            this.lblGameVersion.Location = new System.Drawing.Point(10, 18);
+            this.lblGameVersion.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblGameVersion.Name = "lblGameVersion";
+            this.lblGameVersion.Size = new System.Drawing.Size(32, 17);
+            this.lblGameVersion.TabIndex = 6;
+            this.lblGameVersion.Text = "版本";
             // 
             // gbSave
             // 
@@ -587,7 +587,7 @@ namespace XRSaveEditor
             // 
             this.cmsRelations.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.cmsEditRelation});
-            this.cmsRelations.Name = "cmsExtensions";
+            this.cmsRelations.Name = "cmsRelations";
             this.cmsRelations.Size = new System.Drawing.Size(134, 26);
             // 
             // cmsEditRelation
@@ -701,8 +701,8 @@ namespace XRSaveEditor
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TextBox txtGameBuild;
         private System.Windows.Forms.TextBox txtGameVersion;
-        private System.Windows.Forms.Label lblSaveBuild;
-        private System.Windows.Forms.Label lblSaveVersion;
+        private System.Windows.Forms.Label lblGameBuild;
+        private System.Windows.Forms.Label lblGameVersion;
         private System.Windows.Forms.GroupBox gbSave;
         private System.Windows.Forms.DateTimePicker txtSaveDate;
         private System.Windows.Forms.TextBox txtSaveName;
